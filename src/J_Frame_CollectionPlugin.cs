@@ -10,9 +10,6 @@ namespace Wellenor.J_Frame_Collection
         [BepInDependency("OtherLoader")]
         public class J_Frame_CollectionPlugin : BaseUnityPlugin
         {
-            public J_Frame_CollectionPlugin()
-            {
-            }
             /// <summary>
             /// Resolved once from this plugin's own DLL location, so the asset pack is looked up in
             /// the folder the mod is installed in, wherever that is.
